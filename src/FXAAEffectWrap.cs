@@ -1,0 +1,8 @@
+public class FXAAEffectWrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginClass(typeof(FXAAEffect), typeof(UnityEngine.MonoBehaviour));
+		L.EndClass();
+	}
+}

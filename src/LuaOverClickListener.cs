@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace LuaFramework
+{
+    public class LuaOverClickListener : MonoBehaviour
+    {
+        public delegate void VoidDelegate(GameObject go);
+    }
+}

@@ -1,0 +1,8 @@
+public class RadiusBlurWrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginClass(typeof(RadiusBlur), typeof(UnityEngine.MonoBehaviour));
+		L.EndClass();
+	}
+}

@@ -1,0 +1,8 @@
+public class UnityEngine_AssetBundleWrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginClass(typeof(UnityEngine.AssetBundle), typeof(UnityEngine.Object));
+		L.EndClass();
+	}
+}

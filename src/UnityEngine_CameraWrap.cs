@@ -1,0 +1,8 @@
+public class UnityEngine_CameraWrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginClass(typeof(UnityEngine.Camera), typeof(UnityEngine.Behaviour));
+		L.EndClass();
+	}
+}

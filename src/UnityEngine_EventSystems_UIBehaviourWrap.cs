@@ -1,0 +1,8 @@
+public class UnityEngine_EventSystems_UIBehaviourWrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginClass(typeof(UnityEngine.EventSystems.UIBehaviour), typeof(UnityEngine.MonoBehaviour));
+		L.EndClass();
+	}
+}

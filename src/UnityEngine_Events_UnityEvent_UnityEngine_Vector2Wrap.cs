@@ -1,0 +1,8 @@
+public class UnityEngine_Events_UnityEvent_UnityEngine_Vector2Wrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginClass(typeof(UnityEngine.Events.UnityEvent<UnityEngine.Vector2>), typeof(UnityEngine.Events.UnityEventBase), "UnityEvent_UnityEngine_Vector2");
+		L.EndClass();
+	}
+}

@@ -1,0 +1,8 @@
+public class UnityEngine_Events_UnityEvent_floatWrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginClass(typeof(UnityEngine.Events.UnityEvent<float>), typeof(UnityEngine.Events.UnityEventBase), "UnityEvent_float");
+		L.EndClass();
+	}
+}

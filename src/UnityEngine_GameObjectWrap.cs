@@ -1,0 +1,8 @@
+public class UnityEngine_GameObjectWrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginClass(typeof(UnityEngine.GameObject), typeof(UnityEngine.Object));
+		L.EndClass();
+	}
+}

@@ -1,0 +1,8 @@
+public class UnityEngine_MaterialWrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginClass(typeof(UnityEngine.Material), typeof(UnityEngine.Object));
+		L.EndClass();
+	}
+}

@@ -1,0 +1,8 @@
+public class UnityEngine_RendererWrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginClass(typeof(UnityEngine.Renderer), typeof(UnityEngine.Component));
+		L.EndClass();
+	}
+}

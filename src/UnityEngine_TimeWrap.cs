@@ -1,0 +1,8 @@
+public class UnityEngine_TimeWrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginClass(typeof(UnityEngine.Time), typeof(System.Object));
+		L.EndClass();
+	}
+}

@@ -1,0 +1,8 @@
+public class UnityEngine_UI_BaseMeshEffectWrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginClass(typeof(UnityEngine.UI.BaseMeshEffect), typeof(UnityEngine.EventSystems.UIBehaviour));
+		L.EndClass();
+	}
+}

@@ -1,0 +1,8 @@
+public class UnityEngine_UI_ButtonWrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginClass(typeof(UnityEngine.UI.Button), typeof(UnityEngine.UI.Selectable));
+		L.EndClass();
+	}
+}

@@ -1,0 +1,8 @@
+public class UnityEngine_UI_MaskableGraphicWrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginClass(typeof(UnityEngine.UI.MaskableGraphic), typeof(UnityEngine.UI.Graphic));
+		L.EndClass();
+	}
+}

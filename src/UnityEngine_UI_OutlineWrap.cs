@@ -1,0 +1,8 @@
+public class UnityEngine_UI_OutlineWrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginClass(typeof(UnityEngine.UI.Outline), typeof(UnityEngine.UI.Shadow));
+		L.EndClass();
+	}
+}

@@ -1,0 +1,8 @@
+public class UnityEngine_UI_SelectableWrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginClass(typeof(UnityEngine.UI.Selectable), typeof(UnityEngine.EventSystems.UIBehaviour));
+		L.EndClass();
+	}
+}

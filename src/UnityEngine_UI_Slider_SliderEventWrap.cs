@@ -1,0 +1,8 @@
+public class UnityEngine_UI_Slider_SliderEventWrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginClass(typeof(UnityEngine.UI.Slider.SliderEvent), typeof(UnityEngine.Events.UnityEvent<float>));
+		L.EndClass();
+	}
+}

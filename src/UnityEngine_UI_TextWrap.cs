@@ -1,0 +1,8 @@
+public class UnityEngine_UI_TextWrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginClass(typeof(UnityEngine.UI.Text), typeof(UnityEngine.UI.MaskableGraphic));
+		L.EndClass();
+	}
+}

@@ -1,0 +1,8 @@
+public class UnityEngine_UI_ToggleWrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginClass(typeof(UnityEngine.UI.Toggle), typeof(UnityEngine.UI.Selectable));
+		L.EndClass();
+	}
+}

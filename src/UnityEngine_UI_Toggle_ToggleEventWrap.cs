@@ -1,0 +1,8 @@
+public class UnityEngine_UI_Toggle_ToggleEventWrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginClass(typeof(UnityEngine.UI.Toggle.ToggleEvent), typeof(UnityEngine.Events.UnityEvent<bool>));
+		L.EndClass();
+	}
+}

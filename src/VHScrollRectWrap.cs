@@ -1,0 +1,8 @@
+public class VHScrollRectWrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginClass(typeof(VHScrollRect), typeof(UnityEngine.UI.ScrollRect));
+		L.EndClass();
+	}
+}
