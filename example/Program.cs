@@ -20,6 +20,9 @@ public static class Program
         Block("J9 DelegateFactory");
         Delegates(lua);
 
+        Block("J11 GameStateMachine from Lua");
+        lua.CallFunction("Jobs.StateMachine");
+
         Host.Send(lua, "OnDestroy");
     }
 

@@ -33,3 +33,55 @@ function Jobs.Delegates()
   print("System.Action(print, 42):", ok, err)
   return upper, click, first, second
 end
+
+function Jobs.StateMachine()
+  local m = LuaFramework.GameStateMachine.New()
+  m:CreateSink("body")
+  m:CreateSink("weapon")
+  local function enter(name) print("  enter " .. name) end
+  local function execute(name, dt) print("  execute " .. name .. " dt=" .. dt) end
+  local function exit(name) print("  exit " .. name) end
+  local idle = m:CreateNormalState("idle", "body")
+  local run = m:CreateNormalState("run", "body")
+  idle:AddOutStateName("run")
+  run:AddOutStateName("battle")
+  idle:SetCallbackAsMultiFuctions(enter, execute, exit)
+  run:SetCallbackAsMultiFuctions(enter, execute, exit)
+  local battle = m:CreateComposeState("battle", "body")
+  battle:SetCallbackAsTable({Enter = function(self, name) print("  table enter " .. name) end,
+    Exit = function(self, name) print("  table exit " .. name) end})
+  local attack = m:CreateSubState("attack", "body", "battle")
+  local defend = m:CreateSubState("defend", "body", "battle")
+  attack:SetCallbackAsMultiFuctions(enter, execute, exit)
+  defend:SetCallbackAsMultiFuctions(enter, execute, exit)
+  attack:AddOutStateName("defend")
+  m:SetListener(function(name) print("  listener: entered " .. name) end, function(name) print("  listener: left " .. name) end)
+
+  print("idle:", m:ChangeState("idle"))
+  m:UpdateNow(0.5)
+  print("idle -> battle (idle does not allow it):", m:ChangeState("battle"))
+  print("idle -> run:", m:ChangeState("run"))
+  print("run -> attack (enters battle with attack):", m:ChangeState("attack"))
+  print("in battle, in attack:", m:IsInState("battle"), m:IsInState("attack"), "running sub:", battle.m_cur_run_sub == attack:GetId())
+  m:UpdateNow(0.25)
+  print("attack -> defend:", m:ChangeState("defend"))
+  print("body runs:", m:GetSinkRunState("body"))
+
+  local aim = m:CreateNormalState("aim", "weapon")
+  local fire = m:CreateNormalState("fire", "weapon")
+  aim:SetCallbackAsMultiFuctions(enter, execute, exit)
+  fire:SetCallbackAsMultiFuctions(enter, execute, exit)
+  aim:AddOutStateName("fire")
+  aim:SetSingleActionFlag(4, false)
+  print("aim:", m:ChangeState("aim"), string.format("action flag %08X", m:GetCurActionFlag()))
+  aim:SetIsStateLock(true)
+  print("aim locked -> fire:", m:ChangeState("fire"), "with ignore-lock:", m:ChangeState("fire", true))
+  print("fire again (not re-enterable):", m:ChangeState("fire"))
+  fire:SetStateCanReEnter(true)
+  print("fire again (re-enterable):", m:ChangeState("fire"))
+
+  print("sub of a normal state:", m:CreateSubState("reload", "weapon", "fire"))
+  m:DestroyState("battle")
+  print("battle destroyed:", m:FindState("battle"), m:FindState("attack"), "body runs: '" .. m:GetSinkRunState("body") .. "'")
+  m:Dispose()
+end
