@@ -1,4 +1,8 @@
 using System;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using GameServer;
 using LuaFramework;
 using UnityEngine;
 
@@ -23,7 +27,42 @@ public static class Program
         Block("J11 GameStateMachine from Lua");
         lua.CallFunction("Jobs.StateMachine");
 
+        Block("J12 SocketClient from Lua against the game-server stand-in");
+        using (EchoServer server = new EchoServer())
+        {
+            AppConst.SocketPort = server.Port;
+            foreach (bool ipv6 in new[] { false, true })
+            {
+                lua.CallFunction("Jobs.SocketSend", ipv6);
+                Frames(lua, 5);
+                lua.CallFunction("Jobs.SocketClose");
+            }
+        }
+        Console.WriteLine("connect where nothing listens:");
+        AppConst.SocketPort = FreePort();
+        lua.CallFunction("Jobs.SocketRefused");
+
         Host.Send(lua, "OnDestroy");
+    }
+
+    /// <summary>
+    /// Runs frames, as Unity's update would, until Lua has received count messages (at most two seconds).
+    /// </summary>
+    static void Frames(LuaManager lua, int count)
+    {
+        for (int frame = 0; frame < 200 && Convert.ToInt32(lua.CallFunction("Jobs.SocketUpdate")[0]) < count; frame++)
+        {
+            Thread.Sleep(10);
+        }
+    }
+
+    static int FreePort()
+    {
+        TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+        listener.Stop();
+        return port;
     }
 
     /// <summary>

@@ -69,7 +69,7 @@ namespace LuaFramework
 
         public byte[] ToBytes()
         {
-            writer.Flush();
+            if (writer != null) writer.Flush();
             return stream.ToArray();
         }
     }

@@ -85,3 +85,57 @@ function Jobs.StateMachine()
   print("battle destroyed:", m:FindState("battle"), m:FindState("attack"), "body runs: '" .. m:GetSinkRunState("body") .. "'")
   m:Dispose()
 end
+
+-- The network module SocketClient reports to: 101 connected, 102 failure, 103 closed by the
+-- server, 104 a message.
+Network = {received = {}}
+
+function Network.OnSocket(code, buffer)
+  if code == 104 then
+    local text = buffer:ReadString()
+    Network.received[#Network.received + 1] = text
+    print("  104 received: " .. text)
+  else
+    print("  " .. code .. ({[101] = " connected", [102] = " connect or read/write failure", [103] = " closed by the server"})[code])
+  end
+end
+
+local function message(text)
+  local buffer = LuaFramework.ByteBuffer.New()
+  buffer:WriteString(text)
+  return buffer
+end
+
+-- Connects to the server AppConst names and sends two messages one by one and three in a batch.
+function Jobs.SocketSend(ipv6)
+  Network.received = {}
+  Network.client = SocketClient.New()
+  local client = Network.client
+  client:OnRegister()
+  client:SetIpv6State(ipv6)
+  client:SendConnect()
+  print("connected to " .. client.connect_network_ip .. ":", client:CanOperate())
+  client:SendMessage(message("hello"))
+  client:SendMessage(message("world"))
+  client.multipltFmtMode = true
+  for i = 1, 3 do client:SendMessage(message("batch " .. i)) end
+end
+
+-- Called by the host each frame: lets the client hand over what arrived; returns how many messages came back.
+function Jobs.SocketUpdate()
+  Network.client:Update()
+  return #Network.received
+end
+
+function Jobs.SocketClose()
+  Network.client:OnClose()
+  print("closed:", not Network.client:CanOperate())
+end
+
+-- A connect to a port where nothing listens: reported to Network.OnSocket as 102.
+function Jobs.SocketRefused()
+  local client = SocketClient.New()
+  client:OnRegister()
+  client:SendConnect()
+  client:Update()
+end

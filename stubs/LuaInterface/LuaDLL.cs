@@ -13,6 +13,7 @@ namespace LuaInterface
         public static bool lua_toboolean(IntPtr L, int idx) { return LuaState.Of(L).ToBoolean(idx); }
         public static void lua_pushboolean(IntPtr L, bool b) { LuaState.Of(L).PushBoolean(b); }
         public static void lua_pushstring(IntPtr L, string s) { LuaState.Of(L).PushString(s); }
+        public static void lua_pushlstring(IntPtr L, byte[] str, int size) { LuaState.Of(L).PushBuffer(size == str.Length ? str : str[..size]); }
 
         /// <summary>Whole numbers go to Lua as integers, so they print as 3 rather than 3.0.</summary>
         public static void lua_pushnumber(IntPtr L, double n)
