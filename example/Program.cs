@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -23,6 +24,14 @@ public static class Program
 
         Block("J9 DelegateFactory");
         Delegates(lua);
+
+        Block("J10 CompressHelper from Lua");
+        string root = Path.Combine(Path.GetTempPath(), "compress-example");
+        Directory.CreateDirectory(Path.Combine(root, "data"));
+        File.WriteAllText(Path.Combine(root, "readme.txt"), "the readme");
+        File.WriteAllText(Path.Combine(root, "data", "level1.txt"), "level one");
+        string zip = (string)lua.CallFunction("Jobs.Zip", root)[0];
+        lua.CallFunction("Jobs.Unzip", root, zip, new MemoryStream(File.ReadAllBytes(zip)));
 
         Block("J11 GameStateMachine from Lua");
         lua.CallFunction("Jobs.StateMachine");

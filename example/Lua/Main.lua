@@ -139,3 +139,30 @@ function Jobs.SocketRefused()
   client:SendConnect()
   client:Update()
 end
+
+local function readAll(path, mode)
+  local f = assert(io.open(path, mode or "r"))
+  local text = f:read("a")
+  f:close()
+  return text
+end
+
+-- Zips the two files the host wrote under root (one in a sub-folder); returns the zip's path.
+function Jobs.Zip(root)
+  local zip = root .. "/files.zip"
+  LuaFramework.CompressHelper.Compress(zip, {root .. "/readme.txt", root .. "/data/level1.txt"}, root, 9)
+  print("zipped into " .. zip)
+  local ok, err = pcall(LuaFramework.CompressHelper.Compress, root .. "/bad.zip", {root .. "/missing.txt"}, root, 9)
+  print("zipping a missing file:", ok, err)
+  return zip
+end
+
+-- Unpacks the zip from the file, from its bytes read here as a string, and from the host's stream.
+function Jobs.Unzip(root, zip, stream)
+  LuaFramework.CompressHelper.DeCompressFromFile(root .. "/from_file", zip)
+  LuaFramework.CompressHelper.DeCompressFromByte(root .. "/from_bytes", readAll(zip, "rb"))
+  LuaFramework.CompressHelper.DeCompress(root .. "/from_stream", stream)
+  for _, dir in ipairs({"from_file", "from_bytes", "from_stream"}) do
+    print(dir .. ": readme.txt = " .. readAll(root .. "/" .. dir .. "/readme.txt") .. ", data/level1.txt = " .. readAll(root .. "/" .. dir .. "/data/level1.txt"))
+  end
+end
