@@ -6,7 +6,11 @@ using System.Threading;
 using GameServer;
 using LuaFramework;
 using UnityEngine;
+using UnityEngine.UI;
 
+/// <summary>
+/// The host: loads the scene, calls the components as Unity would and prints what each job produced.
+/// </summary>
 public static class Program
 {
     static void Block(string title)
@@ -17,9 +21,47 @@ public static class Program
 
     public static void Main()
     {
-        Block("J8 LuaBinder.Bind (the start: LuaManager.Awake)");
-        LuaManager lua = new GameObject("LuaManager").AddComponent<LuaManager>();
-        lua.CallFunction("Main");
+        Block("start: the scene's Awake (LuaManager binds and runs Main.lua) and Start");
+        Scene scene = new Scene();
+        scene.Start();
+        LuaManager lua = scene.lua;
+
+        Block("J1 EffectMask");
+        Mask(scene.mask);
+
+        Block("J2 ExtendButtonScale");
+        Transform button = scene.button.transform;
+        Host.Send(scene.button, "OnPointerDown", new UnityEngine.EventSystems.PointerEventData());
+        Console.WriteLine("pointer down: " + button.localScale);
+        Host.Send(scene.button, "OnPointerUp", new UnityEngine.EventSystems.PointerEventData());
+        Console.WriteLine("pointer up: " + button.localScale);
+        lua.CallFunction("Jobs.ButtonScale", 0.5, 1.5);
+        Host.Send(scene.button, "OnPointerDown", new UnityEngine.EventSystems.PointerEventData());
+        Console.WriteLine("after Lua's SetPressScale(0.5) and SetNormalScale(1.5), down: " + button.localScale);
+        Host.Send(scene.button, "OnPointerUp", new UnityEngine.EventSystems.PointerEventData());
+        Console.WriteLine("up: " + button.localScale);
+
+        Block("J3 Gradient");
+        Gradient(scene.gradient);
+
+        Block("J4 MipmapsTest");
+        GUILayout.QueueClick("<size=40>调整mipmap等级(模糊) +</size>");
+        Host.Send(scene.mipmaps, "OnGUI");
+        Console.WriteLine("after the + click, mipMapBias is " + scene.texture.mipMapBias);
+        GUILayout.QueueClick("<size=40>调整mipmap等级(清楚) -</size>");
+        Host.Send(scene.mipmaps, "OnGUI");
+        Console.WriteLine("after the - click, mipMapBias is " + scene.texture.mipMapBias);
+
+        Block("J5 PostEffect");
+        PostEffects(scene, lua);
+
+        Block("J6 Radar");
+        Radar(scene, lua);
+
+        Block("J7 RoleCameraBloom");
+        RoleBloom(scene, lua);
+
+        Block("J8 LuaBinder.Bind: names at their module paths");
         lua.CallFunction("Jobs.Binder");
 
         Block("J9 DelegateFactory");
@@ -54,6 +96,122 @@ public static class Program
         Host.Send(lua, "OnDestroy");
     }
 
+    static string Stencil(Material m)
+    {
+        return string.Format("stencil {0}, op {1}, comp {2}, color mask {3}", m.GetInt("_Stencil"), (UnityEngine.Rendering.StencilOp)m.GetInt("_StencilOp"),
+            (UnityEngine.Rendering.CompareFunction)m.GetInt("_StencilComp"), m.GetInt("_ColorMask"));
+    }
+
+    /// <summary>
+    /// J1: Unity's UI asks the mask for the material to draw with, and disables it.
+    /// </summary>
+    static void Mask(EffectMask mask)
+    {
+        Material baseMaterial = new Material(Shader.Find("UI/Default"));
+        Material first = mask.GetModifiedMaterial(baseMaterial);
+        Console.WriteLine("GetModifiedMaterial: " + Stencil(first));
+        mask.showMaskGraphic = false;
+        Material second = mask.GetModifiedMaterial(baseMaterial);
+        Console.WriteLine("with showMaskGraphic off: " + Stencil(second) + "; the first material released: " + !first);
+        mask.enabled = false;
+        Console.WriteLine("disabled mask returns the base material: " + (mask.GetModifiedMaterial(baseMaterial) == baseMaterial));
+        mask.graphic.canvasRenderer.hasPopInstruction = true;
+        mask.graphic.canvasRenderer.popMaterialCount = 2;
+        Host.Send(mask, "OnDisable");
+        Console.WriteLine("OnDisable: hasPopInstruction " + mask.graphic.canvasRenderer.hasPopInstruction + ", popMaterialCount "
+            + mask.graphic.canvasRenderer.popMaterialCount + ", mask material released: " + !second);
+    }
+
+    /// <summary>
+    /// J3: Unity's UI hands the graphic's quad, plus a vertex half way up, to the mesh effect.
+    /// </summary>
+    static void Gradient(Gradient gradient)
+    {
+        foreach (bool active in new[] { true, false })
+        {
+            gradient.enabled = active;
+            VertexHelper vh = new VertexHelper();
+            foreach (float y in new[] { -50f, 50f, 50f, -50f, 0f })
+            {
+                vh.AddVert(new UIVertex { position = new Vector3(y == 0 ? 0 : 100, y, 0), color = new Color32(0, 0, 0, 255) });
+            }
+            gradient.ModifyMesh(vh);
+            Console.WriteLine(active ? "active:" : "inactive (colours left alone):");
+            for (int i = 0; i < vh.currentVertCount; i++)
+            {
+                UIVertex v = new UIVertex();
+                vh.PopulateUIVertex(ref v, i);
+                Console.WriteLine("  y " + v.position.y + ": " + v.color);
+            }
+        }
+    }
+
+    /// <summary>
+    /// J5: the camera renders frames through PostEffect with the inspector's switches set.
+    /// </summary>
+    static void PostEffects(Scene scene, LuaManager lua)
+    {
+        PostEffect pe = scene.postEffect;
+        pe.EnableBloom = true;
+        pe.EnableFXAA = true;
+        lua.CallFunction("Jobs.ApplyPostEffect");
+        Console.WriteLine("fast bloom + FXAA: " + Scene.Frame(pe, 1920, 1080).name);
+        pe.use_dual_bloom = true;
+        Console.WriteLine("dual bloom + FXAA: " + Scene.Frame(pe, 1920, 1080).name);
+        pe.EnableBloom = false;
+        Console.WriteLine("FXAA alone: " + Scene.Frame(pe, 1920, 1080).name);
+        pe.EnableFXAA = false;
+        pe.EnableBlur = true;
+        lua.CallFunction("Jobs.Blur", true);
+        Console.WriteLine("standard blur: " + Scene.Frame(pe, 1920, 1080).name);
+        pe.use_dual_blur = true;
+        Console.WriteLine("dual blur: " + Scene.Frame(pe, 1920, 1080).name);
+        lua.CallFunction("Jobs.Blur", false);
+        lua.CallFunction("Jobs.ScreenShot");
+        Console.WriteLine("frame with the screenshot asked for: " + Scene.Frame(pe, 1920, 1080).name);
+        Console.WriteLine("next frame: " + Scene.Frame(pe, 1920, 1080).name);
+        object[] shot = lua.CallFunction("Jobs.Shot");
+        RenderTexture rt = (RenderTexture)((UnityEngine.Object[])shot[0])[0];
+        Console.WriteLine("Lua's callback ran " + shot[1] + " time(s) with one RenderTexture of " + rt.width + "x" + rt.height + ": " + rt.name);
+
+        SystemInfo.supportsImageEffects = false;
+        GameObject other = new GameObject("Unsupported Camera");
+        other.AddComponent<Camera>();
+        PostEffect unsupported = other.AddComponent<PostEffect>();
+        unsupported.EnableFXAA = true;
+        Host.Send(unsupported, "Start");
+        Console.WriteLine("unsupported: enabled " + unsupported.enabled + ", frame passes through: " + Scene.Frame(unsupported, 1920, 1080).name);
+        SystemInfo.supportsImageEffects = true;
+    }
+
+    /// <summary>
+    /// J6: Start built the fan; Lua sets the sides and edge sizes.
+    /// </summary>
+    static void Radar(Scene scene, LuaManager lua)
+    {
+        lua.CallFunction("Jobs.Radar", 5);
+        Mesh mesh = scene.radar.GetComponent<MeshFilter>().mesh;
+        Console.WriteLine("vertices: " + string.Join(" ", Array.ConvertAll(mesh.vertices, v => v.ToString())));
+        Console.WriteLine("triangles: " + string.Join(" ", mesh.triangles));
+        lua.CallFunction("Jobs.Radar", 2);
+        Console.WriteLine("SetVerticeLength(2) ignored: still " + mesh.vertices.Length + " vertices");
+    }
+
+    /// <summary>
+    /// J7: Lua hands the bloom camera its data; the main camera renders frames.
+    /// </summary>
+    static void RoleBloom(Scene scene, LuaManager lua)
+    {
+        RenderTexture culled = new RenderTexture(1280, 600, 0) { name = "culled" };
+        lua.CallFunction("Jobs.RoleBloom", scene.bloomCamera, culled, scene.changeShader);
+        Console.WriteLine("bloom camera renders into " + scene.bloomCamera.targetTexture.name + ", replacement shader on: " + scene.changeShader.enabled);
+        Console.WriteLine("iterations 4: " + Scene.Frame(scene.roleBloom, 1280, 600).name);
+        scene.roleBloom.debug = true;
+        Console.WriteLine("debug: " + Scene.Frame(scene.roleBloom, 1280, 600).name);
+        lua.CallFunction("Jobs.RoleBloomRelease");
+        Console.WriteLine("after ReleaseTempRes: " + Scene.Frame(scene.roleBloom, 1280, 600).name + ", replacement shader on: " + scene.changeShader.enabled);
+    }
+
     /// <summary>
     /// Runs frames, as Unity's update would, until Lua has received count messages (at most two seconds).
     /// </summary>
@@ -80,13 +238,13 @@ public static class Program
     static void Delegates(LuaManager lua)
     {
         object[] d = lua.CallFunction("Jobs.Delegates");
-        UnityEngine.UI.InputField.OnValidateInput validate = (UnityEngine.UI.InputField.OnValidateInput)d[0];
+        InputField.OnValidateInput validate = (InputField.OnValidateInput)d[0];
         Console.WriteLine("InputField.OnValidateInput('ab', 2, 'c') -> '" + validate("ab", 2, 'c') + "'");
         ((LuaClickListener.VoidDelegate)d[1])(new GameObject("OkButton"), 0.5f, 1f);
-        System.Action<bool, string[]> both = (System.Action<bool, string[]>)d[2];
-        both += (System.Action<bool, string[]>)d[3];
+        Action<bool, string[]> both = (Action<bool, string[]>)d[2];
+        both += (Action<bool, string[]>)d[3];
         both(true, new[] { "a", "b" });
-        both = (System.Action<bool, string[]>)DelegateFactory.RemoveDelegate(both, (Delegate)d[3]);
+        both = (Action<bool, string[]>)DelegateFactory.RemoveDelegate(both, (Delegate)d[3]);
         Console.WriteLine("after RemoveDelegate of the second:");
         both(false, new string[0]);
     }

@@ -281,7 +281,7 @@ public class PostEffect : UnityStandardAssets.ImageEffects.PostEffectsBase
                                 }
                                 else
                                 {
-                                    Graphics.Blit(temp_rt2, temp_rt1, dual_blur_mat, DOWN_SAMPLE_PASS);
+                                    Graphics.Blit(recurveNum == 1 ? final_renderTexture : temp_rt2, temp_rt1, dual_blur_mat, DOWN_SAMPLE_PASS);
                                 }
                                 Graphics.Blit(temp_rt1, temp_rt2, dual_blur_mat, UP_SAMPLE_PASS);
                             }

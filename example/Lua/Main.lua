@@ -2,8 +2,58 @@
 -- Jobs.X function is called by the host at the point where the job's turn comes.
 Jobs = {}
 
-function Main()
-  print("Main.lua: started")
+-- The components Lua drives, handed over by the host.
+Scene = {}
+
+function Main(postEffect, roleBloom, radar, button)
+  Scene = {postEffect = postEffect, roleBloom = roleBloom, radar = radar, button = button}
+  print("Main.lua: started with " .. tostring(postEffect) .. ", " .. tostring(roleBloom) .. ", " .. tostring(radar) .. ", " .. tostring(button))
+end
+
+-- J2: the setters of the button's scale effect.
+function Jobs.ButtonScale(press, normal)
+  Scene.button:SetPressScale({x = press, y = press, z = press})
+  Scene.button:SetNormalScale({x = normal, y = normal, z = normal})
+end
+
+-- J5: the material properties, the visible blur, and a blurred screenshot handed back once.
+function Jobs.ApplyPostEffect()
+  Scene.postEffect:ApplyFXAAMaterialProperties()
+  Scene.postEffect:ApplyBloomMaterialProperties()
+  print("supported:", Scene.postEffect:GetSupported())
+end
+
+function Jobs.Blur(on)
+  Scene.postEffect.render_blur_effect = on
+end
+
+Jobs.shots = 0
+function Jobs.ScreenShot()
+  Scene.postEffect:RenderBlurScreenShot(1, 4, function(shot)
+    Jobs.shots = Jobs.shots + 1
+    Jobs.shot = shot
+    print("screenshot callback: " .. tostring(shot))
+  end)
+end
+
+function Jobs.Shot()
+  return Jobs.shot, Jobs.shots
+end
+
+-- J6: a radar chart with that many sides, edges alternately 1 and 0.5.
+function Jobs.Radar(sides)
+  Scene.radar:SetVerticeLength(sides)
+  for i = 1, sides do Scene.radar:SetEdgeSizes(i, i % 2 == 1 and 1 or 0.5) end
+  Scene.radar:Fresh()
+end
+
+-- J7: the bloom camera's data, and its release.
+function Jobs.RoleBloom(camera, rt, changeShader)
+  Scene.roleBloom:SetBloomCameraData(camera, rt, changeShader)
+end
+
+function Jobs.RoleBloomRelease()
+  Scene.roleBloom:ReleaseTempRes()
 end
 
 function Jobs.Binder()

@@ -64,6 +64,21 @@ namespace LuaInterface
             throw new LuaException(string.Format("bad argument #{0} ({1} expected, got {2})", idx, LuaMisc.GetTypeName(t), o != null ? LuaMisc.GetTypeName(o.GetType()) : LuaDLL.TypeName(lt)));
         }
 
+        /// <summary>A Lua table with fields x, y and z (a missing one is 0).</summary>
+        public static UnityEngine.Vector3 ToVector3(IntPtr L, int idx)
+        {
+            Lua lua = LuaState.Of(L);
+            LuaDLL.Check(L, idx, LuaType.Table);
+            float[] v = new float[3];
+            for (int i = 0; i < 3; i++)
+            {
+                lua.GetField(idx, "xyz".Substring(i, 1));
+                v[i] = (float)lua.ToNumber(-1);
+                lua.Pop(1);
+            }
+            return new UnityEngine.Vector3(v[0], v[1], v[2]);
+        }
+
         public static LuaFunction CheckLuaFunction(IntPtr L, int idx)
         {
             LuaDLL.Check(L, idx, LuaType.Function);
