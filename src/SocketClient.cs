@@ -243,17 +243,18 @@ public class SocketClient
         try
         {
             ((NetworkStream)ar.AsyncState).EndWrite(ar);
+            senting = false;
             cache_fmt_all_sent = true;
         }
         catch (System.Exception)
         {
+            senting = false;
             if (mConnectState)
             {
                 Close();
                 AddEvent(Exception, null);
             }
         }
-        senting = false;
     }
 
     /// <summary>
