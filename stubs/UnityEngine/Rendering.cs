@@ -49,7 +49,6 @@ namespace UnityEngine
         public Texture GetTexture(string n) { return properties.TryGetValue(n, out object v) ? (Texture)v : null; }
         public void EnableKeyword(string k) { keywords.Add(k); }
         public void DisableKeyword(string k) { keywords.Remove(k); }
-        public bool IsKeywordEnabled(string k) { return keywords.Contains(k); }
     }
 
     public class Texture : Object
@@ -73,8 +72,6 @@ namespace UnityEngine
     public class RenderTexture : Texture
     {
         public RenderTextureFormat format;
-        /// <summary>Stand-in only: true once ReleaseTemporary has taken it back.</summary>
-        public bool released;
 
         public RenderTexture(int width, int height, int depth, RenderTextureFormat format = RenderTextureFormat.Default)
         {
@@ -90,7 +87,6 @@ namespace UnityEngine
 
         public static void ReleaseTemporary(RenderTexture rt)
         {
-            rt.released = true;
         }
     }
 
