@@ -1,5 +1,3 @@
-using UnityEngine;
-
 namespace LuaFramework
 {
     public class EmptyRaycast : UnityEngine.UI.MaskableGraphic

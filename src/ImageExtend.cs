@@ -1,5 +1,3 @@
-using UnityEngine;
-
 namespace LuaFramework
 {
     public class ImageExtend : UnityEngine.UI.Image

@@ -1,5 +1,3 @@
-using UnityEngine;
-
 namespace LuaFramework
 {
     public class RawImageExtend : UnityEngine.UI.RawImage

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -94,7 +95,7 @@ public class SocketClientTests : IDisposable
         a.WriteString("first");
         ByteBuffer b = new ByteBuffer();
         b.WriteString("second");
-        byte[] bytes = new byte[] { 7, 0 }.Concat(a.ToBytes(), new byte[] { 8, 0 }, b.ToBytes());
+        byte[] bytes = new byte[] { 7, 0 }.Concat(a.ToBytes()).Concat(new byte[] { 8, 0 }).Concat(b.ToBytes()).ToArray();
         // A length byte alone, then the rest of the first frame with part of the second, then the rest.
         foreach (int[] piece in new[] { new[] { 0, 1 }, new[] { 1, 11 }, new[] { 12, 7 } })
         {
@@ -152,21 +153,5 @@ public class SocketClientTests : IDisposable
         client.Update();
         Assert.False(client.CanOperate());
         Assert.Equal("102", Events());
-    }
-}
-
-static class Bytes
-{
-    public static byte[] Concat(this byte[] first, params byte[][] rest)
-    {
-        byte[] all = first;
-        foreach (byte[] r in rest)
-        {
-            byte[] next = new byte[all.Length + r.Length];
-            all.CopyTo(next, 0);
-            r.CopyTo(next, all.Length);
-            all = next;
-        }
-        return all;
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for Unity's UnityEngine math types (Vector2/3/4, Color, Color32, Mathf).
+// Stand-in for Unity's UnityEngine math types (Vector2/3/4, Color32, Mathf).
 using System;
 using System.Globalization;
 
@@ -7,7 +7,6 @@ namespace UnityEngine
     public struct Vector2
     {
         public float x, y;
-        public Vector2(float x, float y) { this.x = x; this.y = y; }
     }
 
     public struct Vector3
@@ -25,16 +24,6 @@ namespace UnityEngine
     {
         public float x, y, z, w;
         public Vector4(float x, float y, float z, float w) { this.x = x; this.y = y; this.z = z; this.w = w; }
-        public override string ToString()
-        {
-            return string.Format(CultureInfo.InvariantCulture, "({0}, {1}, {2}, {3})", x, y, z, w);
-        }
-    }
-
-    public struct Color
-    {
-        public float r, g, b, a;
-        public Color(float r, float g, float b, float a = 1f) { this.r = r; this.g = g; this.b = b; this.a = a; }
     }
 
     public struct Color32

@@ -43,9 +43,7 @@ namespace UnityEngine
         public void SetInt(string n, int v) { properties[n] = v; }
         public void SetVector(string n, Vector4 v) { properties[n] = v; }
         public void SetTexture(string n, Texture v) { properties[n] = v; }
-        public float GetFloat(string n) { return properties.TryGetValue(n, out object v) ? System.Convert.ToSingle(v) : 0f; }
         public int GetInt(string n) { return properties.TryGetValue(n, out object v) ? System.Convert.ToInt32(v) : 0; }
-        public Vector4 GetVector(string n) { return properties.TryGetValue(n, out object v) ? (Vector4)v : default(Vector4); }
         public Texture GetTexture(string n) { return properties.TryGetValue(n, out object v) ? (Texture)v : null; }
         public void EnableKeyword(string k) { keywords.Add(k); }
         public void DisableKeyword(string k) { keywords.Remove(k); }
