@@ -14,11 +14,11 @@ public class CompressHelperTests : IDisposable
     {
         Directory.CreateDirectory(Path.Combine(root, "data"));
         File.WriteAllText(Path.Combine(root, "readme.txt"), "the readme");
-        File.WriteAllText(Path.Combine(root, "data", "level1.txt"), "level one");
+        File.WriteAllText(Path.Combine(root, "data", "名字.txt"), "level one");
         lua["root"] = root;
         lua.DoString(@"
             zip = root .. '/files.zip'
-            LuaFramework.CompressHelper.Compress(zip, {root .. '/readme.txt', root .. '/data/level1.txt'}, root, 9)");
+            LuaFramework.CompressHelper.Compress(zip, {root .. '/readme.txt', root .. '/data/名字.txt'}, root, 9)");
     }
 
     public void Dispose()
@@ -30,7 +30,7 @@ public class CompressHelperTests : IDisposable
     void AssertUnpacked(string dir)
     {
         Assert.Equal("the readme", File.ReadAllText(Path.Combine(root, dir, "readme.txt")));
-        Assert.Equal("level one", File.ReadAllText(Path.Combine(root, dir, "data", "level1.txt")));
+        Assert.Equal("level one", File.ReadAllText(Path.Combine(root, dir, "data", "名字.txt")));
     }
 
     [Fact]
@@ -38,7 +38,7 @@ public class CompressHelperTests : IDisposable
     {
         using (ZipArchive archive = ZipFile.OpenRead(Path.Combine(root, "files.zip")))
         {
-            Assert.Equal(new[] { "data/level1.txt", "readme.txt" }, archive.Entries.Select(e => e.FullName).OrderBy(n => n));
+            Assert.Equal(new[] { "data/名字.txt", "readme.txt" }, archive.Entries.Select(e => e.FullName).OrderBy(n => n));
         }
         lua.DoString("LuaFramework.CompressHelper.DeCompressFromFile(root .. '/out', zip)");
         AssertUnpacked("out");

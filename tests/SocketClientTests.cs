@@ -24,7 +24,7 @@ public class SocketClientTests : IDisposable
           client:OnRegister()
           client:SetIpv6State(ipv6)
           client:SendConnect()
-          for _, text in ipairs({'one', 'two'}) do
+          for _, text in ipairs({'one', 'héllo 世界'}) do
             local b = LuaFramework.ByteBuffer.New()
             b:WriteString(text)
             client:SendMessage(b)
@@ -68,7 +68,7 @@ public class SocketClientTests : IDisposable
                 client.OnClose();
                 Assert.False(client.CanOperate());
             }
-            Assert.Equal("101,one,two,batch1,batch2,batch3,101,one,two,batch1,batch2,batch3", Events());
+            Assert.Equal("101,one,héllo 世界,batch1,batch2,batch3,101,one,héllo 世界,batch1,batch2,batch3", Events());
         }
     }
 

@@ -166,7 +166,7 @@ function Jobs.SocketSend(ipv6)
   client:SendConnect()
   print("connected to " .. client.connect_network_ip .. ":", client:CanOperate())
   client:SendMessage(message("hello"))
-  client:SendMessage(message("world"))
+  client:SendMessage(message("héllo 世界"))
   client.multipltFmtMode = true
   for i = 1, 3 do client:SendMessage(message("batch " .. i)) end
 end

@@ -65,7 +65,7 @@ return {sentinel = sentinel, wrap = wrap, newclass = newclass, ubox = setmetatab
 
         public LuaState()
         {
-            lua = new Lua(true);
+            lua = new Lua(true) { Encoding = System.Text.Encoding.UTF8 };
             states[lua.Handle] = this;
         }
 
