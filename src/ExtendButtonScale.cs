@@ -18,8 +18,8 @@ public class ExtendButtonScale : MonoBehaviour, IPointerDownHandler, IPointerUpH
         {
             target = this.transform;
         }
-        // Taken from this object's transform, not from target, and only once in Awake.
-        originalScale = transform.localScale;
+        // Taken from the transform that is scaled, once in Awake.
+        originalScale = target.localScale;
     }
 
     public void SetTarget(Transform trans)

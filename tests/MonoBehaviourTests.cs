@@ -55,6 +55,15 @@ public class MonoBehaviourTests : IDisposable
         Assert.Equal("(1, 1, 1)", t.localScale.ToString());
         Host.Send(scene.button, "OnPointerUp", new PointerEventData());
         Assert.Equal("(3, 3, 3)", t.localScale.ToString());
+        // A button whose inspector target is another transform, set before the scene load's Awake.
+        ExtendButtonScale own = new GameObject("Own").AddComponent<ExtendButtonScale>();
+        own.target = new GameObject("Child").transform;
+        own.target.localScale = new Vector3(2, 2, 2);
+        Host.Send(own, "Awake");
+        Host.Send(own, "OnPointerDown", new PointerEventData());
+        Assert.Equal("(1.8, 1.8, 1.8)", own.target.localScale.ToString());
+        Host.Send(own, "OnPointerUp", new PointerEventData());
+        Assert.Equal("(2, 2, 2)", own.target.localScale.ToString());
     }
 
     static Color32[] Colours(Gradient gradient, params float[] heights)
