@@ -42,8 +42,13 @@ public class EffectMask : Mask
         }
 
         // Stencil ref 1 with Replace/Always writes 1 wherever this graphic draws. A colour mask of
-        // 0 fills the stencil but leaves the mask graphic itself invisible.
-        var newMaterial = StencilMaterial.Add(baseMaterial, 1, StencilOp.Replace, CompareFunction.Always, showMaskGraphic ? ColorWriteMask.All : 0);
+        // 0 fills the stencil but leaves the mask graphic itself invisible. Under other masks it
+        // writes its own bit only where all the parents' bits are set.
+        int stencilDepth = MaskUtilities.GetStencilDepth(transform, MaskUtilities.FindRootSortOverrideCanvas(transform));
+        int desiredStencilBit = 1 << stencilDepth;
+        var newMaterial = stencilDepth == 0
+            ? StencilMaterial.Add(baseMaterial, 1, StencilOp.Replace, CompareFunction.Always, showMaskGraphic ? ColorWriteMask.All : 0)
+            : StencilMaterial.Add(baseMaterial, desiredStencilBit | (desiredStencilBit - 1), StencilOp.Replace, CompareFunction.Equal, showMaskGraphic ? ColorWriteMask.All : 0, desiredStencilBit - 1, desiredStencilBit | (desiredStencilBit - 1));
         // The old material is released only after the new one is added, so an identical shared
         // entry keeps its reference count and is not destroyed and rebuilt.
         StencilMaterial.Remove(c_MaskMaterial);

@@ -55,7 +55,8 @@ public class Gradient : BaseMeshEffect
                 ymin = y;//Y值小的进这里
             }
         }
-        float uiElementHeight = ymax - ymin;
+        // A flat element, all at one height, takes the bottom colour.
+        float uiElementHeight = ymax > ymin ? ymax - ymin : 1f;
 
         //遍历所有高度值进行顶点颜色改变
         for (int i = 0; i < count; i++)

@@ -316,7 +316,7 @@ public class PostEffect : UnityStandardAssets.ImageEffects.PostEffectsBase
                         if (get_screen_shot && !render_blur_effect)//没有其他blur效果则先输入RT到temp_rt2
                         {
                             temp_rt2 = RenderTexture.GetTemporary(rtW, rtH, 0, format);
-                            Graphics.Blit(src, temp_rt2);
+                            Graphics.Blit(final_rt_rendered ? final_renderTexture : src, temp_rt2);
                             temp_rt1_first = false;
                         }
                         else if (!final_rt_rendered)
@@ -372,9 +372,9 @@ public class PostEffect : UnityStandardAssets.ImageEffects.PostEffectsBase
                 }
             }
 
-            // The flag is cleared, so a request yields a single capture on the next rendered
-            // frame.
-            if (get_screen_shot && !render_blur_effect)
+            // The flag is cleared, so a request yields a single capture on the next frame that runs
+            // the blur above.
+            if (get_screen_shot && !render_blur_effect && EnableBlur && blurMaterial != null && dual_blur_mat != null)
             {
                 GetBlurScreenShot();
                 get_screen_shot = false;
@@ -390,6 +390,7 @@ public class PostEffect : UnityStandardAssets.ImageEffects.PostEffectsBase
                 Graphics.Blit(src, dest);
             }
             RenderTexture.ReleaseTemporary(final_renderTexture);
+            final_renderTexture = null;
         }
         else
         {
@@ -410,8 +411,8 @@ public class PostEffect : UnityStandardAssets.ImageEffects.PostEffectsBase
 
     private void GetBlurScreenShot()
     {
-        // The copy is not released here; it is handed to the callback, and temp_rt2 can then be
-        // freed.
+        // The copy is handed to the callback, or released here when there is none, and temp_rt2
+        // can then be freed.
         RenderTexture screenShot = RenderTexture.GetTemporary(temp_rt2.width, temp_rt2.height, 0);
         Graphics.Blit(temp_rt2, screenShot);
 
@@ -425,6 +426,10 @@ public class PostEffect : UnityStandardAssets.ImageEffects.PostEffectsBase
             // The Lua reference is released after the call, so the callback fires at most once.
             screenshot_callback.Dispose();
             screenshot_callback = null;
+        }
+        else
+        {
+            ReleaseTemporary(screenShot);
         }
 
         ReleaseTemporary(temp_rt2);

@@ -90,6 +90,7 @@ public class Radar : MonoBehaviour
             CreateMesh();
         }
         // write mesh data
+        mesh.Clear(); // the old triangles may index past the new vertices
         mesh.vertices = val;
         mesh.triangles = triangles;
     }

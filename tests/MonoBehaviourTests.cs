@@ -28,6 +28,12 @@ public class MonoBehaviourTests : IDisposable
         Assert.Equal(new[] { 1, 2, 8, 15 }, new[] { first.GetInt("_Stencil"), first.GetInt("_StencilOp"), first.GetInt("_StencilComp"), first.GetInt("_ColorMask") });
         Assert.Same(first, mask.GetModifiedMaterial(baseMaterial));
         Assert.True(first);
+        // A mask under this one writes its own bit only where this one's bit is set.
+        GameObject innerObject = new GameObject("Inner");
+        innerObject.AddComponent<Image>();
+        innerObject.transform.SetParent(mask.transform);
+        Material inner = innerObject.AddComponent<EffectMask>().GetModifiedMaterial(baseMaterial);
+        Assert.Equal(new[] { 3, 3, 1, 3 }, new[] { inner.GetInt("_Stencil"), inner.GetInt("_StencilComp"), inner.GetInt("_StencilReadMask"), inner.GetInt("_StencilWriteMask") });
         mask.showMaskGraphic = false;
         Material hidden = mask.GetModifiedMaterial(baseMaterial);
         Assert.Equal(0, hidden.GetInt("_ColorMask"));
@@ -132,6 +138,7 @@ public class MonoBehaviourTests : IDisposable
     {
         PostEffect pe = scene.postEffect;
         Assert.Equal("scene", Frame());
+        pe.ReleaseRenderTexCache();
         pe.EnableBloom = true;
         pe.EnableFXAA = true;
         scene.lua.CallFunction("Jobs.ApplyPostEffect");
@@ -156,6 +163,9 @@ public class MonoBehaviourTests : IDisposable
     public void ScreenShotIsBlurredOffScreenAndHandedToLuaOnce()
     {
         PostEffect pe = scene.postEffect;
+        // With blur off the request waits for a frame that blurs.
+        scene.lua.CallFunction("Jobs.ScreenShot");
+        Assert.Equal("scene", Frame());
         pe.EnableBlur = true;
         foreach (bool dual in new[] { false, true })
         {
@@ -202,6 +212,8 @@ public class MonoBehaviourTests : IDisposable
         Assert.Equal(0.51f, mesh.vertices[2].z, 5);
         scene.lua.CallFunction("Jobs.Radar", 2);
         Assert.Equal(6, mesh.vertices.Length);
+        scene.lua.CallFunction("Jobs.Radar", 3);
+        Assert.Equal(new[] { 4, 9 }, new[] { mesh.vertices.Length, mesh.triangles.Length });
     }
 
     [Fact]

@@ -1,6 +1,6 @@
 // Stand-in for Unity's renderer-facing types (Shader, Material, textures, Graphics, Camera, Mesh,
 // renderers). No renderer is behind them: Graphics.Blit only records, in the destination's name,
-// the pass that wrote it.
+// the pass that wrote it. Temporary textures are tracked from GetTemporary to ReleaseTemporary.
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -78,13 +78,22 @@ namespace UnityEngine
             this.format = format;
         }
 
+        static readonly HashSet<RenderTexture> held = new HashSet<RenderTexture>();
+
         public static RenderTexture GetTemporary(int width, int height, int depth = 0, RenderTextureFormat format = RenderTextureFormat.Default)
         {
-            return new RenderTexture(width, height, depth, format) { name = "temp" };
+            RenderTexture rt = new RenderTexture(width, height, depth, format) { name = "temp" };
+            lock (held) held.Add(rt);
+            return rt;
         }
 
+        /// <summary>Unity reports an error for a texture that is not a held temporary; this throws.</summary>
         public static void ReleaseTemporary(RenderTexture rt)
         {
+            lock (held)
+            {
+                if (!held.Remove(rt)) throw new System.InvalidOperationException(rt.name + " is not a held temporary texture");
+            }
         }
     }
 
@@ -109,8 +118,21 @@ namespace UnityEngine
 
     public class Mesh : Object
     {
-        public Vector3[] vertices = new Vector3[0];
+        Vector3[] vertexArray = new Vector3[0];
         public int[] triangles = new int[0];
+
+        /// <summary>As in Unity, an array smaller than the triangles reference is refused and the old one kept.</summary>
+        public Vector3[] vertices
+        {
+            get { return vertexArray; }
+            set { if (System.Array.TrueForAll(triangles, i => i < value.Length)) vertexArray = value; }
+        }
+
+        public void Clear()
+        {
+            vertexArray = new Vector3[0];
+            triangles = new int[0];
+        }
     }
 
     public class MeshFilter : Component

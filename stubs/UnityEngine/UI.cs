@@ -62,6 +62,26 @@ namespace UnityEngine.UI
     public static class MaskUtilities
     {
         public static void NotifyStencilStateChanged(Component mask) { }
+
+        /// <summary>No Canvas here overrides sorting, so the search ends at the hierarchy's root.</summary>
+        public static Transform FindRootSortOverrideCanvas(Transform start)
+        {
+            while (start.parent != null) start = start.parent;
+            return start;
+        }
+
+        /// <summary>The number of enabled masks above the transform, up to and including stopAfter.</summary>
+        public static int GetStencilDepth(Transform transform, Transform stopAfter)
+        {
+            int depth = 0;
+            for (Transform t = transform; t != stopAfter && t.parent != null; )
+            {
+                t = t.parent;
+                Mask mask = t.GetComponent<Mask>();
+                if (mask != null && mask.MaskEnabled()) depth++;
+            }
+            return depth;
+        }
     }
 
     /// <summary>Stencil materials shared by identical requests, each with a use count.</summary>
