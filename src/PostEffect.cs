@@ -221,7 +221,7 @@ public class PostEffect : UnityStandardAssets.ImageEffects.PostEffectsBase
 
                     if (use_dual_bloom)
                     {
-                        Graphics.Blit(src, temp_rt2, dualBloomMaterial, 0);
+                        Graphics.Blit(src, temp_rt2, dualBloomMaterial, DUAL_BLOOM_RENDER_PASS);
                     }
                     else
                     {
@@ -233,7 +233,7 @@ public class PostEffect : UnityStandardAssets.ImageEffects.PostEffectsBase
                 }
                 else if (use_dual_bloom)
                 {
-                    Graphics.Blit(src, final_renderTexture, dualBloomMaterial, 0);
+                    Graphics.Blit(src, final_renderTexture, dualBloomMaterial, DUAL_BLOOM_RENDER_PASS);
                 }
                 else
                 {

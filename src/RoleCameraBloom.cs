@@ -108,7 +108,7 @@ public class RoleCameraBloom : MonoBehaviour
             currentDestination = textures[0] = RenderTexture.GetTemporary(width, height, 0, src.format);
             // The prefilter reads the culled camera's texture, not src, so only what that camera
             // drew can glow.
-            Graphics.Blit(cullRenderTexture, currentDestination, bloomMaterial, 0);
+            Graphics.Blit(cullRenderTexture, currentDestination, bloomMaterial, BoxDownPrefilterPass);
             currentSource = currentDestination;
             int i = 1;
             for (; i < iterations; i++)
@@ -123,7 +123,7 @@ public class RoleCameraBloom : MonoBehaviour
                 }
 
                 currentDestination = textures[i] = RenderTexture.GetTemporary(width, height, 0, src.format);
-                Graphics.Blit(currentSource, currentDestination, bloomMaterial, 1);
+                Graphics.Blit(currentSource, currentDestination, bloomMaterial, BoxDownPass);
                 currentSource = currentDestination;
             }
 
@@ -134,7 +134,7 @@ public class RoleCameraBloom : MonoBehaviour
             {
                 currentDestination = textures[i];
                 textures[i] = null;
-                Graphics.Blit(currentSource, currentDestination, bloomMaterial, 2);
+                Graphics.Blit(currentSource, currentDestination, bloomMaterial, BoxUpPass);
                 // Each smaller level is freed once blended upward. textures[0] ends as
                 // currentSource and is freed after the final blit.
                 RenderTexture.ReleaseTemporary(currentSource);
@@ -142,13 +142,13 @@ public class RoleCameraBloom : MonoBehaviour
             }
             if (debug == true)
             {
-                Graphics.Blit(currentSource, dest, bloomMaterial, 4);
+                Graphics.Blit(currentSource, dest, bloomMaterial, DebugBloomPass);
             }
             else
             {
                 // The apply pass blends the glow over the untouched frame passed as _SourceTex.
                 bloomMaterial.SetTexture("_SourceTex", src);
-                Graphics.Blit(currentSource, dest, bloomMaterial, 3);
+                Graphics.Blit(currentSource, dest, bloomMaterial, ApplyBloomPass);
             }
             RenderTexture.ReleaseTemporary(currentSource);
         }
