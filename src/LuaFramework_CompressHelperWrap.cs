@@ -54,7 +54,7 @@ public class LuaFramework_CompressHelperWrap
     	string arg0 = LuaInterface.ToLua.CheckString(L, 1);
     	string[] arg1 = LuaInterface.ToLua.CheckStringArray(L, 2);
     	string arg2 = LuaInterface.ToLua.CheckString(L, 3);
-    	long arg3 = (long)LuaInterface.LuaDLL.tolua_checkint64(L, 4);
+    	long arg3 = LuaInterface.LuaDLL.tolua_checkint64(L, 4);
     	LuaFramework.CompressHelper.Compress(arg0, arg1, arg2, arg3);
     	return 0;
     }

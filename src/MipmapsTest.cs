@@ -10,7 +10,7 @@ public class MipmapsTest : MonoBehaviour
 
     void Start()
     {
-        mr = (MeshRenderer)GetComponent(typeof(MeshRenderer));
+        mr = GetComponent<MeshRenderer>();
         t1 = mr.material.mainTexture as Texture2D;
     }
 

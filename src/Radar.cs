@@ -3,7 +3,7 @@ using UnityEngine;
 public class Radar : MonoBehaviour
 {
     public float scale = 1f;   
-    [TooltipAttribute("边数为数组长度减1")]
+    [Tooltip("边数为数组长度减1")]
     Vector3[] vertices = new Vector3[6];
     float[] edgeSizes = new float[6];
     public float baseSize =0.01f;
@@ -23,7 +23,7 @@ public class Radar : MonoBehaviour
     }
     void CreateMesh()
     {
-        meshFilter = (MeshFilter)GetComponent(typeof(MeshFilter));
+        meshFilter = GetComponent<MeshFilter>();
         mesh = meshFilter.mesh;
     }
 
