@@ -30,14 +30,14 @@ public class Radar : MonoBehaviour
     void SetVertices()
     {
         VERTICES_COUNT = vertices.Length;
-        int l = VERTICES_COUNT - 1;
-        triangles = new int[l * 3];
+        int sides = VERTICES_COUNT - 1;
+        triangles = new int[sides * 3];
 
         // make mesh
         vertices[0] = new Vector3(0, 0, 1);
         vertices[1] = new Vector3(45, 0, 1);
         // With 5 sides each step is 72 degrees, and rim vertex 1 sits at 0 degrees on +x.
-        float degree = 360f / l;
+        float degree = 360f / sides;
         for (int i = 1; i < vertices.Length; i++)
         {
             float x, y, radians;
