@@ -9,7 +9,7 @@ using UnityEngine;
 using UnityEngine.UI;
 
 /// <summary>
-/// The host: loads the scene, calls the components as Unity would and prints what each job produced.
+/// The host: loads the scene, calls the components as Unity would and prints what each part produced.
 /// </summary>
 public static class Program
 {
@@ -26,25 +26,25 @@ public static class Program
         scene.Start();
         LuaManager lua = scene.lua;
 
-        Block("J1 EffectMask");
+        Block("EffectMask");
         Mask(scene.mask);
 
-        Block("J2 ExtendButtonScale");
+        Block("ExtendButtonScale");
         Transform button = scene.button.transform;
         Host.Send(scene.button, "OnPointerDown", new UnityEngine.EventSystems.PointerEventData());
         Console.WriteLine("pointer down: " + button.localScale);
         Host.Send(scene.button, "OnPointerUp", new UnityEngine.EventSystems.PointerEventData());
         Console.WriteLine("pointer up: " + button.localScale);
-        lua.CallFunction("Jobs.ButtonScale", 0.5, 1.5);
+        lua.CallFunction("Example.ButtonScale", 0.5, 1.5);
         Host.Send(scene.button, "OnPointerDown", new UnityEngine.EventSystems.PointerEventData());
         Console.WriteLine("after Lua's SetPressScale(0.5) and SetNormalScale(1.5), down: " + button.localScale);
         Host.Send(scene.button, "OnPointerUp", new UnityEngine.EventSystems.PointerEventData());
         Console.WriteLine("up: " + button.localScale);
 
-        Block("J3 Gradient");
+        Block("Gradient");
         Gradient(scene.gradient);
 
-        Block("J4 MipmapsTest");
+        Block("MipmapsTest");
         GUILayout.QueueClick("<size=40>调整mipmap等级(模糊) +</size>");
         Host.Send(scene.mipmaps, "OnGUI");
         Console.WriteLine("after the + click, mipMapBias is " + scene.texture.mipMapBias);
@@ -52,46 +52,46 @@ public static class Program
         Host.Send(scene.mipmaps, "OnGUI");
         Console.WriteLine("after the - click, mipMapBias is " + scene.texture.mipMapBias);
 
-        Block("J5 PostEffect");
+        Block("PostEffect");
         PostEffects(scene, lua);
 
-        Block("J6 Radar");
+        Block("Radar");
         Radar(scene, lua);
 
-        Block("J7 RoleCameraBloom");
+        Block("RoleCameraBloom");
         RoleBloom(scene, lua);
 
-        Block("J8 LuaBinder.Bind: names at their module paths");
-        lua.CallFunction("Jobs.Binder");
+        Block("LuaBinder.Bind: names at their module paths");
+        lua.CallFunction("Example.Binder");
 
-        Block("J9 DelegateFactory");
+        Block("DelegateFactory");
         Delegates(lua);
 
-        Block("J10 CompressHelper from Lua");
+        Block("CompressHelper from Lua");
         string root = Path.Combine(Path.GetTempPath(), "compress-example");
         Directory.CreateDirectory(Path.Combine(root, "data"));
         File.WriteAllText(Path.Combine(root, "readme.txt"), "the readme");
         File.WriteAllText(Path.Combine(root, "data", "level1.txt"), "level one");
-        string zip = (string)lua.CallFunction("Jobs.Zip", root)[0];
-        lua.CallFunction("Jobs.Unzip", root, zip, new MemoryStream(File.ReadAllBytes(zip)));
+        string zip = (string)lua.CallFunction("Example.Zip", root)[0];
+        lua.CallFunction("Example.Unzip", root, zip, new MemoryStream(File.ReadAllBytes(zip)));
 
-        Block("J11 GameStateMachine from Lua");
-        lua.CallFunction("Jobs.StateMachine");
+        Block("GameStateMachine from Lua");
+        lua.CallFunction("Example.StateMachine");
 
-        Block("J12 SocketClient from Lua against the game-server stand-in");
+        Block("SocketClient from Lua against the game-server stand-in");
         using (EchoServer server = new EchoServer())
         {
             AppConst.SocketPort = server.Port;
             foreach (bool ipv6 in new[] { false, true })
             {
-                lua.CallFunction("Jobs.SocketSend", ipv6);
+                lua.CallFunction("Example.SocketSend", ipv6);
                 Frames(lua, 5);
-                lua.CallFunction("Jobs.SocketClose");
+                lua.CallFunction("Example.SocketClose");
             }
         }
         Console.WriteLine("connect where nothing listens:");
         AppConst.SocketPort = FreePort();
-        lua.CallFunction("Jobs.SocketRefused");
+        lua.CallFunction("Example.SocketRefused");
 
         Host.Send(lua, "OnDestroy");
     }
@@ -103,7 +103,7 @@ public static class Program
     }
 
     /// <summary>
-    /// J1: Unity's UI asks the mask for the material to draw with, and disables it.
+    /// Unity's UI asks the mask for the material to draw with, and disables it.
     /// </summary>
     static void Mask(EffectMask mask)
     {
@@ -123,7 +123,7 @@ public static class Program
     }
 
     /// <summary>
-    /// J3: Unity's UI hands the graphic's quad, plus a vertex half way up, to the mesh effect.
+    /// Unity's UI hands the graphic's quad, plus a vertex half way up, to the mesh effect.
     /// </summary>
     static void Gradient(Gradient gradient)
     {
@@ -147,14 +147,14 @@ public static class Program
     }
 
     /// <summary>
-    /// J5: the camera renders frames through PostEffect with the inspector's switches set.
+    /// The camera renders frames through PostEffect with the inspector's switches set.
     /// </summary>
     static void PostEffects(Scene scene, LuaManager lua)
     {
         PostEffect pe = scene.postEffect;
         pe.EnableBloom = true;
         pe.EnableFXAA = true;
-        lua.CallFunction("Jobs.ApplyPostEffect");
+        lua.CallFunction("Example.ApplyPostEffect");
         Console.WriteLine("fast bloom + FXAA: " + Scene.Frame(pe, 1920, 1080).name);
         pe.use_dual_bloom = true;
         Console.WriteLine("dual bloom + FXAA: " + Scene.Frame(pe, 1920, 1080).name);
@@ -162,15 +162,15 @@ public static class Program
         Console.WriteLine("FXAA alone: " + Scene.Frame(pe, 1920, 1080).name);
         pe.EnableFXAA = false;
         pe.EnableBlur = true;
-        lua.CallFunction("Jobs.Blur", true);
+        lua.CallFunction("Example.Blur", true);
         Console.WriteLine("standard blur: " + Scene.Frame(pe, 1920, 1080).name);
         pe.use_dual_blur = true;
         Console.WriteLine("dual blur: " + Scene.Frame(pe, 1920, 1080).name);
-        lua.CallFunction("Jobs.Blur", false);
-        lua.CallFunction("Jobs.ScreenShot");
+        lua.CallFunction("Example.Blur", false);
+        lua.CallFunction("Example.ScreenShot");
         Console.WriteLine("frame with the screenshot asked for: " + Scene.Frame(pe, 1920, 1080).name);
         Console.WriteLine("next frame: " + Scene.Frame(pe, 1920, 1080).name);
-        object[] shot = lua.CallFunction("Jobs.Shot");
+        object[] shot = lua.CallFunction("Example.Shot");
         RenderTexture rt = (RenderTexture)((UnityEngine.Object[])shot[0])[0];
         Console.WriteLine("Lua's callback ran " + shot[1] + " time(s) with one RenderTexture of " + rt.width + "x" + rt.height + ": " + rt.name);
 
@@ -185,30 +185,30 @@ public static class Program
     }
 
     /// <summary>
-    /// J6: Start built the fan; Lua sets the sides and edge sizes.
+    /// Start built the fan; Lua sets the sides and edge sizes.
     /// </summary>
     static void Radar(Scene scene, LuaManager lua)
     {
-        lua.CallFunction("Jobs.Radar", 5);
+        lua.CallFunction("Example.Radar", 5);
         Mesh mesh = scene.radar.GetComponent<MeshFilter>().mesh;
         Console.WriteLine("vertices: " + string.Join(" ", Array.ConvertAll(mesh.vertices, v => v.ToString())));
         Console.WriteLine("triangles: " + string.Join(" ", mesh.triangles));
-        lua.CallFunction("Jobs.Radar", 2);
+        lua.CallFunction("Example.Radar", 2);
         Console.WriteLine("SetVerticeLength(2) ignored: still " + mesh.vertices.Length + " vertices");
     }
 
     /// <summary>
-    /// J7: Lua hands the bloom camera its data; the main camera renders frames.
+    /// Lua hands the bloom camera its data; the main camera renders frames.
     /// </summary>
     static void RoleBloom(Scene scene, LuaManager lua)
     {
         RenderTexture culled = new RenderTexture(1280, 600, 0) { name = "culled" };
-        lua.CallFunction("Jobs.RoleBloom", scene.bloomCamera, culled, scene.changeShader);
+        lua.CallFunction("Example.RoleBloom", scene.bloomCamera, culled, scene.changeShader);
         Console.WriteLine("bloom camera renders into " + scene.bloomCamera.targetTexture.name + ", replacement shader on: " + scene.changeShader.enabled);
         Console.WriteLine("iterations 4: " + Scene.Frame(scene.roleBloom, 1280, 600).name);
         scene.roleBloom.debug = true;
         Console.WriteLine("debug: " + Scene.Frame(scene.roleBloom, 1280, 600).name);
-        lua.CallFunction("Jobs.RoleBloomRelease");
+        lua.CallFunction("Example.RoleBloomRelease");
         Console.WriteLine("after ReleaseTempRes: " + Scene.Frame(scene.roleBloom, 1280, 600).name + ", replacement shader on: " + scene.changeShader.enabled);
     }
 
@@ -217,7 +217,7 @@ public static class Program
     /// </summary>
     static void Frames(LuaManager lua, int count)
     {
-        for (int frame = 0; frame < 200 && Convert.ToInt32(lua.CallFunction("Jobs.SocketUpdate")[0]) < count; frame++)
+        for (int frame = 0; frame < 200 && Convert.ToInt32(lua.CallFunction("Example.SocketUpdate")[0]) < count; frame++)
         {
             Thread.Sleep(10);
         }
@@ -233,11 +233,11 @@ public static class Program
     }
 
     /// <summary>
-    /// J9: Lua hands over delegates; the host invokes them as Unity's InputField or a listener would.
+    /// Lua hands over delegates; the host invokes them as Unity's InputField or a listener would.
     /// </summary>
     static void Delegates(LuaManager lua)
     {
-        object[] d = lua.CallFunction("Jobs.Delegates");
+        object[] d = lua.CallFunction("Example.Delegates");
         InputField.OnValidateInput validate = (InputField.OnValidateInput)d[0];
         Console.WriteLine("InputField.OnValidateInput('ab', 2, 'c') -> '" + validate("ab", 2, 'c') + "'");
         ((LuaClickListener.VoidDelegate)d[1])(new GameObject("OkButton"), 0.5f, 1f);

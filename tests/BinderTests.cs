@@ -24,10 +24,10 @@ public class BinderTests
         }
         Assert.Contains("Register lua type cost time: ", output.ToString());
         Assert.Same(lua, LuaManager.Instance);
-        Assert.NotNull(Util.CallMethod("Jobs", "Binder"));
+        Assert.NotNull(Util.CallMethod("Example", "Binder"));
         Host.Send(lua, "OnDestroy");
         Assert.Null(LuaManager.Instance);
-        Assert.Null(Util.CallMethod("Jobs", "Binder"));
+        Assert.Null(Util.CallMethod("Example", "Binder"));
     }
 
     [Fact]

@@ -56,7 +56,7 @@ public class MonoBehaviourTests : IDisposable
         Assert.Equal("(1.8, 1.8, 1.8)", t.localScale.ToString());
         Host.Send(scene.button, "OnPointerUp", new PointerEventData());
         Assert.Equal("(2, 2, 2)", t.localScale.ToString());
-        scene.lua.CallFunction("Jobs.ButtonScale", 0.5, 1.5);
+        scene.lua.CallFunction("Example.ButtonScale", 0.5, 1.5);
         Host.Send(scene.button, "OnPointerDown", new PointerEventData());
         Assert.Equal("(1, 1, 1)", t.localScale.ToString());
         Host.Send(scene.button, "OnPointerUp", new PointerEventData());
@@ -141,13 +141,13 @@ public class MonoBehaviourTests : IDisposable
         pe.ReleaseRenderTexCache();
         pe.EnableBloom = true;
         pe.EnableFXAA = true;
-        scene.lua.CallFunction("Jobs.ApplyPostEffect");
+        scene.lua.CallFunction("Example.ApplyPostEffect");
         Assert.Equal("Hidden/FXAA#1(Hidden/FastBloom#0(scene))", Frame());
         pe.EnableFXAA = false;
         pe.use_dual_bloom = true;
         Assert.Equal("Hidden/DualBloom#0(scene)", Frame());
         pe.EnableBlur = true;
-        scene.lua.CallFunction("Jobs.Blur", true);
+        scene.lua.CallFunction("Example.Blur", true);
         Assert.Equal("Hidden/Blur#1(Hidden/Blur#0(Hidden/DualBloom#0(scene)))", Frame());
         pe.EnableBloom = false;
         pe.recurveMaxNum = 2;
@@ -155,7 +155,7 @@ public class MonoBehaviourTests : IDisposable
         pe.use_dual_blur = true;
         pe.recurveMaxNum = 1;
         Assert.Equal("Hidden/DualBlur#1(Hidden/DualBlur#0(scene))", Frame());
-        scene.lua.CallFunction("Jobs.Blur", false);
+        scene.lua.CallFunction("Example.Blur", false);
         Assert.Equal("scene", Frame());
     }
 
@@ -164,25 +164,25 @@ public class MonoBehaviourTests : IDisposable
     {
         PostEffect pe = scene.postEffect;
         // With blur off the request waits for a frame that blurs.
-        scene.lua.CallFunction("Jobs.ScreenShot");
+        scene.lua.CallFunction("Example.ScreenShot");
         Assert.Equal("scene", Frame());
         pe.EnableBlur = true;
         foreach (bool dual in new[] { false, true })
         {
             pe.use_dual_blur = dual;
-            scene.lua.CallFunction("Jobs.ScreenShot");
+            scene.lua.CallFunction("Example.ScreenShot");
             Assert.Equal("scene", Frame());
             Assert.Equal("scene", Frame());
         }
-        object[] shot = scene.lua.CallFunction("Jobs.Shot");
+        object[] shot = scene.lua.CallFunction("Example.Shot");
         Assert.Equal(2.0, shot[1]);
         RenderTexture rt = (RenderTexture)Assert.Single((UnityEngine.Object[])shot[0]);
         Assert.Equal(new[] { 480, 270 }, new[] { rt.width, rt.height });
         Assert.Equal("Hidden/DualBlur#1(Hidden/DualBlur#0(scene))", rt.name);
         pe.EnableBloom = true;
-        scene.lua.CallFunction("Jobs.ScreenShot");
+        scene.lua.CallFunction("Example.ScreenShot");
         Assert.Equal("Hidden/FastBloom#0(scene)", Frame());
-        Assert.Equal("Hidden/DualBlur#1(Hidden/DualBlur#0(Hidden/FastBloom#0(scene)))", ((RenderTexture)((UnityEngine.Object[])scene.lua.CallFunction("Jobs.Shot")[0])[0]).name);
+        Assert.Equal("Hidden/DualBlur#1(Hidden/DualBlur#0(Hidden/FastBloom#0(scene)))", ((RenderTexture)((UnityEngine.Object[])scene.lua.CallFunction("Example.Shot")[0])[0]).name);
     }
 
     [Fact]
@@ -205,14 +205,14 @@ public class MonoBehaviourTests : IDisposable
     [Fact]
     public void RadarBuildsTheFanLuaAsksFor()
     {
-        scene.lua.CallFunction("Jobs.Radar", 5);
+        scene.lua.CallFunction("Example.Radar", 5);
         Mesh mesh = scene.radar.GetComponent<MeshFilter>().mesh;
         Assert.Equal(new[] { 0, 1, 2, 0, 2, 3, 0, 3, 4, 0, 4, 5, 0, 5, 1 }, mesh.triangles);
         Assert.Equal("(45.45, 0, 1.01)", mesh.vertices[1].ToString());
         Assert.Equal(0.51f, mesh.vertices[2].z, 5);
-        scene.lua.CallFunction("Jobs.Radar", 2);
+        scene.lua.CallFunction("Example.Radar", 2);
         Assert.Equal(6, mesh.vertices.Length);
-        scene.lua.CallFunction("Jobs.Radar", 3);
+        scene.lua.CallFunction("Example.Radar", 3);
         Assert.Equal(new[] { 4, 9 }, new[] { mesh.vertices.Length, mesh.triangles.Length });
     }
 
@@ -222,7 +222,7 @@ public class MonoBehaviourTests : IDisposable
         RoleCameraBloom bloom = scene.roleBloom;
         Assert.Equal("scene", Scene.Frame(bloom, 1280, 600).name);
         RenderTexture culled = new RenderTexture(1280, 600, 0) { name = "culled" };
-        scene.lua.CallFunction("Jobs.RoleBloom", scene.bloomCamera, culled, scene.changeShader);
+        scene.lua.CallFunction("Example.RoleBloom", scene.bloomCamera, culled, scene.changeShader);
         Assert.Same(culled, scene.bloomCamera.targetTexture);
         string s = "SaberShader/RoleBloom#";
         RenderTexture src = new RenderTexture(1280, 600, 24) { name = "scene" };
@@ -232,7 +232,7 @@ public class MonoBehaviourTests : IDisposable
         Assert.Same(src, bloom.bloomMaterial.GetTexture("_SourceTex"));
         bloom.debug = true;
         Assert.Equal(s + "4(" + s + "2(" + s + "1(" + s + "0(culled))))", Scene.Frame(bloom, 64, 16).name);
-        scene.lua.CallFunction("Jobs.RoleBloomRelease");
+        scene.lua.CallFunction("Example.RoleBloomRelease");
         Assert.False(scene.changeShader.enabled);
         Assert.Equal("scene", Scene.Frame(bloom, 1280, 600).name);
     }

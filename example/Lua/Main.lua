@@ -1,6 +1,6 @@
 -- The game's Lua side for the example: Main is called by the host once the scene is built; each
--- Jobs.X function is called by the host at the point where the job's turn comes.
-Jobs = {}
+-- Example.X function is called by the host when it exercises that part.
+Example = {}
 
 -- The components Lua drives, handed over by the host.
 Scene = {}
@@ -10,53 +10,53 @@ function Main(postEffect, roleBloom, radar, button)
   print("Main.lua: started with " .. tostring(postEffect) .. ", " .. tostring(roleBloom) .. ", " .. tostring(radar) .. ", " .. tostring(button))
 end
 
--- J2: the setters of the button's scale effect.
-function Jobs.ButtonScale(press, normal)
+-- The setters of the button's scale effect.
+function Example.ButtonScale(press, normal)
   Scene.button:SetPressScale({x = press, y = press, z = press})
   Scene.button:SetNormalScale({x = normal, y = normal, z = normal})
 end
 
--- J5: the material properties, the visible blur, and a blurred screenshot handed back once.
-function Jobs.ApplyPostEffect()
+-- The material properties, the visible blur, and a blurred screenshot handed back once.
+function Example.ApplyPostEffect()
   Scene.postEffect:ApplyFXAAMaterialProperties()
   Scene.postEffect:ApplyBloomMaterialProperties()
   print("supported:", Scene.postEffect:GetSupported())
 end
 
-function Jobs.Blur(on)
+function Example.Blur(on)
   Scene.postEffect.render_blur_effect = on
 end
 
-Jobs.shots = 0
-function Jobs.ScreenShot()
+Example.shots = 0
+function Example.ScreenShot()
   Scene.postEffect:RenderBlurScreenShot(1, 4, function(shot)
-    Jobs.shots = Jobs.shots + 1
-    Jobs.shot = shot
+    Example.shots = Example.shots + 1
+    Example.shot = shot
     print("screenshot callback: " .. tostring(shot))
   end)
 end
 
-function Jobs.Shot()
-  return Jobs.shot, Jobs.shots
+function Example.Shot()
+  return Example.shot, Example.shots
 end
 
--- J6: a radar chart with that many sides, edges alternately 1 and 0.5.
-function Jobs.Radar(sides)
+-- A radar chart with that many sides, edges alternately 1 and 0.5.
+function Example.Radar(sides)
   Scene.radar:SetVerticeLength(sides)
   for i = 1, sides do Scene.radar:SetEdgeSizes(i, i % 2 == 1 and 1 or 0.5) end
   Scene.radar:Fresh()
 end
 
--- J7: the bloom camera's data, and its release.
-function Jobs.RoleBloom(camera, rt, changeShader)
+-- The bloom camera's data, and its release.
+function Example.RoleBloom(camera, rt, changeShader)
   Scene.roleBloom:SetBloomCameraData(camera, rt, changeShader)
 end
 
-function Jobs.RoleBloomRelease()
+function Example.RoleBloomRelease()
   Scene.roleBloom:ReleaseTempRes()
 end
 
-function Jobs.Binder()
+function Example.Binder()
   for _, path in ipairs({"SocketClient", "UnityEngine.UI.Image.Type", "UnityEngine.Video.VideoPlayer.EventHandler",
       "Spine.Unity.SkeletonRenderer.InstructionDelegate", "LuaFramework.LuaClickListener.VoidDelegate",
       "TMPro.TMP_InputField.OnValidateInput", "System.Action_bool_strings", "UnityEngine.Events.UnityEvent_bool"}) do
@@ -66,7 +66,7 @@ function Jobs.Binder()
   end
 end
 
-function Jobs.Delegates()
+function Example.Delegates()
   local upper = UnityEngine.UI.InputField.OnValidateInput(function(text, index, c)
     print("validate", text, index, utf8.char(c))
     return string.byte(string.upper(utf8.char(c)))
@@ -84,7 +84,7 @@ function Jobs.Delegates()
   return upper, click, first, second
 end
 
-function Jobs.StateMachine()
+function Example.StateMachine()
   local m = LuaFramework.GameStateMachine.New()
   m:CreateSink("body")
   m:CreateSink("weapon")
@@ -157,7 +157,7 @@ local function message(text)
 end
 
 -- Connects to the server AppConst names and sends two messages one by one and three in a batch.
-function Jobs.SocketSend(ipv6)
+function Example.SocketSend(ipv6)
   Network.received = {}
   Network.client = SocketClient.New()
   local client = Network.client
@@ -172,18 +172,18 @@ function Jobs.SocketSend(ipv6)
 end
 
 -- Called by the host each frame: lets the client hand over what arrived; returns how many messages came back.
-function Jobs.SocketUpdate()
+function Example.SocketUpdate()
   Network.client:Update()
   return #Network.received
 end
 
-function Jobs.SocketClose()
+function Example.SocketClose()
   Network.client:OnClose()
   print("closed:", not Network.client:CanOperate())
 end
 
 -- A connect to a port where nothing listens: reported to Network.OnSocket as 102.
-function Jobs.SocketRefused()
+function Example.SocketRefused()
   local client = SocketClient.New()
   client:OnRegister()
   client:SendConnect()
@@ -198,7 +198,7 @@ local function readAll(path, mode)
 end
 
 -- Zips the two files the host wrote under root (one in a sub-folder); returns the zip's path.
-function Jobs.Zip(root)
+function Example.Zip(root)
   local zip = root .. "/files.zip"
   LuaFramework.CompressHelper.Compress(zip, {root .. "/readme.txt", root .. "/data/level1.txt"}, root, 9)
   print("zipped into " .. zip)
@@ -208,7 +208,7 @@ function Jobs.Zip(root)
 end
 
 -- Unpacks the zip from the file, from its bytes read here as a string, and from the host's stream.
-function Jobs.Unzip(root, zip, stream)
+function Example.Unzip(root, zip, stream)
   LuaFramework.CompressHelper.DeCompressFromFile(root .. "/from_file", zip)
   LuaFramework.CompressHelper.DeCompressFromByte(root .. "/from_bytes", readAll(zip, "rb"))
   LuaFramework.CompressHelper.DeCompress(root .. "/from_stream", stream)
